@@ -19,6 +19,9 @@ namespace IxvaRen
             // including the combo box item texts, load in the configured language.
             InitCulture();
             InitializeComponent();
+            // Mono's grid rebuilds its rows when its handle is made, which drops the file names
+            // that UpdateFilesData writes into them, so the handle is made before any load.
+            IntPtr gridHandle = Temas_Grid.Handle;
 
             // These replace the designer's typeof(Tracks) sources with the live lists that Previo
             // and the Previo* methods fill.
@@ -368,8 +371,8 @@ namespace IxvaRen
             {
                 Datos_Temas.AddNew();
                 FileInfo lFileInf = new FileInfo(lFile);
-                // AddNew makes the new row current, so CurrentRow is the row just added.
-                Temas_Grid.CurrentRow.Cells["Fichero"].Value = lFileInf.Name;
+                // AddNew appends the row at the end, so the last row is the one just added.
+                Temas_Grid.Rows[Temas_Grid.Rows.Count - 1].Cells["Fichero"].Value = lFileInf.Name;
             }
 
             Datos_Temas.MoveFirst();
