@@ -431,10 +431,11 @@ namespace IxvaRen
             {
                 try
                 {
+                    string text = title;
                     do
                     {
-                        car = title.Substring(i, 1).ToCharArray()[0];
-                        title = title.Substring(i++);
+                        car = text.Substring(i, 1).ToCharArray()[0];
+                        title = text.Substring(i++);
                     } while (!char.IsLetter(car));
                 }
                 catch
@@ -655,7 +656,9 @@ namespace IxvaRen
 
             File.Copy(_previewTracks[Datos_Temas.Position].Filename, destination,true);
             File.Delete(_previewTracks[Datos_Temas.Position].Filename);
-            UpdateFilesData();
+            // Reloaded once the grid has ended the edit: Mono's grid still reads the current cell
+            // after this handler, and the reload clears it.
+            BeginInvoke((MethodInvoker)UpdateFilesData);
         }
 
         private void Previo_Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)

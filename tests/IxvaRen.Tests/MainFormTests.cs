@@ -72,5 +72,179 @@ namespace IxvaRen.Tests
             Assert.Contains(tags, t => t.Title == "Vieja" && t.Artist == "Otro");
             Assert.Equal("1999", Find<TextBox>(form, "Año_TB").Text);
         }
+
+        private static string[] Titles(MainForm form)
+        {
+            return Preview(form).Select(t => t.Number + " " + t.Title).ToArray();
+        }
+
+        [Fact]
+        public void PreviewSplitsNamesAndFormatsTitles()
+        {
+            Mp3(Album, "03 - la_tercera.mp3");
+            Mp3(Album, "sin separador.mp3");
+            var form = Open(Win(Album));
+
+            Assert.Equal(new[] { "01 Primera Cancion", "02 Segunda Cancion", "03 La_tercera" }, Titles(form));
+            Assert.Equal("01 - Primera Cancion.mp3", Find<TextBox>(form, "FileFormat_TB").Text);
+            Assert.All(Preview(form), t => Assert.Equal("ARTIST", t.Artist));
+
+            var tipo = Find<ComboBox>(form, "Tipo_CB");
+            var expected = new[] { "primera cancion", "PRIMERA CANCION", "primera cancion", "Primera Cancion", "Primera cancion" };
+            for (int i = 0; i < expected.Length; i++)
+            {
+                tipo.SelectedIndex = i;
+                Assert.Equal(expected[i], Preview(form)[0].Title);
+            }
+
+            Find<ComboBox>(form, "TSeparator_CB").SelectedItem = "_";
+            Assert.Equal("La tercera", Preview(form)[2].Title);
+
+            // Only the number: "." splits off the extension and the leading non-letters go.
+            Find<ComboBox>(form, "TPosition_CB").SelectedItem = "1";
+            Find<CheckBox>(form, "SoloNumero_CB").Checked = true;
+            Assert.Equal(".", Find<ComboBox>(form, "SSeparator_CB").Text);
+            Assert.Equal(new[] { "01 Primera cancion", "02 Segunda cancion", "03 La tercera", "04 Sin separador" }, Titles(form));
+        }
+
+        [Fact]
+        public void EditingArtistAlbumOrYearUpdatesThePreview()
+        {
+            Properties.Settings.Default.TITLE_FORMAT = "%ARTIST% - %ALBUM% - %YEAR% - %TITLE%";
+            var form = Open(Win(Album));
+
+            Find<TextBox>(form, "Artista_TB").Text = "OTRO";
+            Find<TextBox>(form, "Album_TB").Text = "NUEVO DISCO";
+            Find<TextBox>(form, "Año_TB").Text = "2001";
+
+            Assert.Equal(new[] { "OTRO - Nuevo Disco - 2001 - Primera Cancion.mp3", "OTRO - Nuevo Disco - 2001 - Segunda Cancion.mp3" },
+                Preview(form).Select(t => t.NewFilename));
+            Assert.Equal(Win(Path.Combine(Root, "dest", "OTRO - Nuevo Disco")), Find<TextBox>(form, "Destino_TB").Text);
+        }
+
+        private static void Edit(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void EditingAPreviewRowRebuildsItsName()
+        {
+            var form = Open(Win(Album));
+
+            Edit(Find<DataGridView>(form, "Previo_Grid"), 1, "PTitulo", "Editada");
+
+            Assert.Equal("02 - Editada.mp3", Preview(form)[1].NewFilename);
+        }
+
+        [Fact]
+        public void EditingAFileNameRenamesTheFile()
+        {
+            var form = Open(Win(Album));
+
+            Edit(Find<DataGridView>(form, "Temas_Grid"), 1, "Fichero", "renombrada.mp3");
+            Application.DoEvents();
+
+            Assert.Equal(new[] { "01 - primera cancion.mp3", "renombrada.mp3" }, Directory.GetFiles(Album).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal("renombrada.mp3", Find<DataGridView>(form, "Temas_Grid").Rows[1].Cells["Fichero"].Value);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ProcessCopiesTheTracksWithNewTags(bool deleteSource)
+        {
+            var form = Open(Win(Album));
+            Find<CheckBox>(form, "Borrar_CB").Checked = deleteSource;
+
+            Find<Button>(form, "Dale_Button").PerformClick();
+
+            var info = Application.OpenForms.OfType<InfoForm>().Single();
+            Assert.Contains(Properties.Resources.SUCCESS_MSG, Find<TextBox>(info, "Texto_TB").Text);
+            Find<Button>(info, "Aceptar_B").PerformClick();
+            Assert.True(info.IsDisposed);
+            var copies = new MP3Manager().GetID3Properties(Path.Combine(Root, "dest", "ARTIST - ALBUM"));
+            Assert.Equal(new[] { "01 Primera Cancion ARTIST Album 1999", "02 Segunda Cancion ARTIST Album 1999" },
+                copies.Select(t => t.Number.PadLeft(2, '0') + " " + t.Title + " " + t.Artist + " " + t.Album + " " + t.Year).OrderBy(n => n));
+            Assert.Equal(!deleteSource, Directory.Exists(Album));
+        }
+
+        [Fact]
+        public void PreferencesAcceptSavesAndReloads()
+        {
+            var form = Open(Win(Album));
+            string shown = null;
+            OnNextForm(config =>
+            {
+                shown = Find<TextBox>(config, "Source_TB").Text + "|" + Find<TextBox>(config, "TitleFormat_TB").Text;
+                Find<TextBox>(config, "Destino_TB").Text = @"\otro\destino";
+                Find<CheckBox>(config, "BorrarCarpeta_CB").Checked = true;
+                Find<TextBox>(config, "TitleFormat_TB").Text = "%TITLE%";
+                OnNextForm(message => message.Close());
+                Find<Button>(config, "Aceptar_B").PerformClick();
+            });
+            Find<Button>(form, "Preferencias_BT").PerformClick();
+
+            Assert.Equal(Win(Album) + "|%TRACK% - %TITLE%", shown);
+            Properties.Settings.Default.Reload();
+            Assert.Equal(@"\otro\destino", Properties.Settings.Default.DESTINATION_FOLDER);
+            Assert.True(Properties.Settings.Default.DELETE_SOURCE);
+            Assert.Equal("%TITLE%", Properties.Settings.Default.TITLE_FORMAT);
+            Assert.Equal(@"\otro\destino", Find<TextBox>(form, "Destino_Raiz_TB").Text);
+            Assert.True(Find<CheckBox>(form, "Borrar_CB").Checked);
+        }
+
+        [Fact]
+        public void PreferencesCancelKeepsTheSettings()
+        {
+            var form = Open(Win(Album));
+            OnNextForm(config =>
+            {
+                Find<TextBox>(config, "Destino_TB").Text = @"\otro";
+                Find<Button>(config, "Cancel_BT").PerformClick();
+            });
+            Find<Button>(form, "Preferencias_BT").PerformClick();
+
+            Properties.Settings.Default.Reload();
+            Assert.Equal(Win(Path.Combine(Root, "dest")), Find<TextBox>(form, "Destino_Raiz_TB").Text);
+            Assert.Equal("", Properties.Settings.Default.DESTINATION_FOLDER);
+        }
+
+        [Fact]
+        public void AboutShowsNameAndVersion()
+        {
+            var form = Open(Win(Album));
+            string title = null, name = null;
+            OnNextForm(about =>
+            {
+                title = about.Text;
+                name = Find<Label>(about, "AppName_LB").Text;
+                about.Close();
+            });
+            Find<Button>(form, "About_BT").PerformClick();
+
+            Assert.Equal("Acerca de IxvaRen 1.0.0", title);
+            Assert.Equal("Nova IxvaRen 1.0.0", name);
+        }
+
+        [Fact]
+        public void CloseClosesTheWindow()
+        {
+            var form = Open(Win(Album));
+            Find<Button>(form, "Cerrar_BT").PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void AMissingSourceFolderLeavesTheListsEmpty()
+        {
+            var form = Open(Win(Path.Combine(Root, "no existe")));
+            Assert.Empty(Find<DataGridView>(form, "Temas_Grid").Rows);
+            Assert.Empty(Preview(form));
+            Assert.Equal("", Find<TextBox>(form, "FileFormat_TB").Text);
+        }
     }
 }
