@@ -69,6 +69,9 @@ namespace ID3Sharp
             using (var file = TagLib.File.Create(path))
             {
                 file.RemoveTags(TagTypes.Id3v2);
+                // TagLibSharp adds an empty ID3v1 tag to a file that had none; it is not kept.
+                if ((file.TagTypesOnDisk & TagTypes.Id3v1) == 0)
+                    file.RemoveTags(TagTypes.Id3v1);
                 var tag = (TagLib.Id3v2.Tag)file.GetTag(TagTypes.Id3v2, true);
                 tag.Version = (byte)version;
                 tag.Track = (uint)TrackNumber;
