@@ -511,8 +511,9 @@ namespace IxvaRen
             if (Directory.Exists(Source_TB.Text))
                 Browser.SelectedPath = Source_TB.Text;
 
+            // Mono's dialog gives slashes; the folder name is split at backslashes (UpdateFilesData).
             if (DialogResult.OK == Browser.ShowDialog())
-                Source_TB.Text = Browser.SelectedPath.ToString();
+                Source_TB.Text = Browser.SelectedPath.ToString().Replace('/', '\\');
         }
 
         private void ExaminarD_BT_Click(object sender, EventArgs e)

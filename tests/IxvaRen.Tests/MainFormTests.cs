@@ -56,6 +56,11 @@ namespace IxvaRen.Tests
             Assert.Equal(new object[] { "01 - primera cancion.mp3", "02 - segunda cancion.mp3" }, files);
         }
 
+        private static IEnumerable<Button> Buttons(Control parent)
+        {
+            return parent.Controls.OfType<Button>().Concat(parent.Controls.Cast<Control>().SelectMany(Buttons));
+        }
+
         [Fact]
         public void LoadingAFolderListsItsFilesAndTags()
         {
@@ -71,6 +76,16 @@ namespace IxvaRen.Tests
             Assert.Equal(2, tags.Count);
             Assert.Contains(tags, t => t.Title == "Vieja" && t.Artist == "Otro");
             Assert.Equal("1999", Find<TextBox>(form, "Año_TB").Text);
+
+            // Refresh picks up a new file; browsing (Mono's dialog answers with slashes) loads too.
+            Mp3(Album, "03 - nueva.mp3");
+            Find<Button>(form, "Actualizar_BT").PerformClick();
+            Assert.Equal(3, Find<DataGridView>(form, "Temas_Grid").Rows.Count);
+            Find<TextBox>(form, "Source_TB").Text = Album;
+            OnNextForm(dialog => Buttons(dialog).First(b => b.Text == "OK").PerformClick());
+            Find<Button>(form, "Examinar_BT").PerformClick();
+            Assert.Equal(Win(Album), Find<TextBox>(form, "Source_TB").Text);
+            Assert.Equal("ARTIST", Find<TextBox>(form, "Artista_TB").Text);
         }
 
         private static string[] Titles(MainForm form)
