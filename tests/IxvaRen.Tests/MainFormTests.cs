@@ -29,9 +29,14 @@ namespace IxvaRen.Tests
             return form;
         }
 
-        private static IList<Track> Preview(MainForm form)
+        private static IList<Track> Tracks(MainForm form, string grid = "Previo_Grid")
         {
-            return (IList<Track>)((BindingSource)Find<DataGridView>(form, "Previo_Grid").DataSource).List;
+            return (IList<Track>)((BindingSource)Find<DataGridView>(form, grid).DataSource).List;
+        }
+
+        private static object[] Files(Form form)
+        {
+            return Find<DataGridView>(form, "Temas_Grid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Fichero"].Value).ToArray();
         }
 
         [Fact]
@@ -42,7 +47,7 @@ namespace IxvaRen.Tests
             object[] files = null;
             OnNextForm(f =>
             {
-                files = Find<DataGridView>(f, "Temas_Grid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Fichero"].Value).ToArray();
+                files = Files(f);
                 title = f.Text;
                 source = Find<TextBox>(f, "Source_TB").Text;
                 dest = Find<TextBox>(f, "Destino_Raiz_TB").Text;
@@ -66,13 +71,12 @@ namespace IxvaRen.Tests
         {
             var form = Open(Win(Album));
 
-            var files = Find<DataGridView>(form, "Temas_Grid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Fichero"].Value).ToArray();
-            Assert.Equal(new object[] { "01 - primera cancion.mp3", "02 - segunda cancion.mp3" }, files);
+            Assert.Equal(new object[] { "01 - primera cancion.mp3", "02 - segunda cancion.mp3" }, Files(form));
             Assert.Equal("ARTIST", Find<TextBox>(form, "Artista_TB").Text);
             Assert.Equal("ALBUM", Find<TextBox>(form, "Album_TB").Text);
             Assert.Equal(Win(Path.Combine(Root, "dest", "ARTIST - ALBUM")), Find<TextBox>(form, "Destino_TB").Text);
             // The ID3 tab: one row a file, the year box from the first file's tag.
-            var tags = (IList<Track>)((BindingSource)Find<DataGridView>(form, "ID3_Grid").DataSource).List;
+            var tags = Tracks(form, "ID3_Grid");
             Assert.Equal(2, tags.Count);
             Assert.Contains(tags, t => t.Title == "Vieja" && t.Artist == "Otro");
             Assert.Equal("1999", Find<TextBox>(form, "Año_TB").Text);
@@ -90,7 +94,7 @@ namespace IxvaRen.Tests
 
         private static string[] Titles(MainForm form)
         {
-            return Preview(form).Select(t => t.Number + " " + t.Title).ToArray();
+            return Tracks(form).Select(t => t.Number + " " + t.Title).ToArray();
         }
 
         [Fact]
@@ -102,18 +106,18 @@ namespace IxvaRen.Tests
 
             Assert.Equal(new[] { "01 Primera Cancion", "02 Segunda Cancion", "03 La_tercera" }, Titles(form));
             Assert.Equal("01 - Primera Cancion.mp3", Find<TextBox>(form, "FileFormat_TB").Text);
-            Assert.All(Preview(form), t => Assert.Equal("ARTIST", t.Artist));
+            Assert.All(Tracks(form), t => Assert.Equal("ARTIST", t.Artist));
 
             var tipo = Find<ComboBox>(form, "Tipo_CB");
             var expected = new[] { "primera cancion", "PRIMERA CANCION", "primera cancion", "Primera Cancion", "Primera cancion" };
             for (int i = 0; i < expected.Length; i++)
             {
                 tipo.SelectedIndex = i;
-                Assert.Equal(expected[i], Preview(form)[0].Title);
+                Assert.Equal(expected[i], Tracks(form)[0].Title);
             }
 
             Find<ComboBox>(form, "TSeparator_CB").SelectedItem = "_";
-            Assert.Equal("La tercera", Preview(form)[2].Title);
+            Assert.Equal("La tercera", Tracks(form)[2].Title);
 
             // Only the number: "." splits off the extension and the leading non-letters go.
             Find<ComboBox>(form, "TPosition_CB").SelectedItem = "1";
@@ -133,7 +137,7 @@ namespace IxvaRen.Tests
             Find<TextBox>(form, "Año_TB").Text = "2001";
 
             Assert.Equal(new[] { "OTRO - Nuevo Disco - 2001 - Primera Cancion.mp3", "OTRO - Nuevo Disco - 2001 - Segunda Cancion.mp3" },
-                Preview(form).Select(t => t.NewFilename));
+                Tracks(form).Select(t => t.NewFilename));
             Assert.Equal(Win(Path.Combine(Root, "dest", "OTRO - Nuevo Disco")), Find<TextBox>(form, "Destino_TB").Text);
         }
 
@@ -152,7 +156,7 @@ namespace IxvaRen.Tests
 
             Edit(Find<DataGridView>(form, "Previo_Grid"), 1, "PTitulo", "Editada");
 
-            Assert.Equal("02 - Editada.mp3", Preview(form)[1].NewFilename);
+            Assert.Equal("02 - Editada.mp3", Tracks(form)[1].NewFilename);
         }
 
         [Fact]
@@ -258,7 +262,7 @@ namespace IxvaRen.Tests
         {
             var form = Open(Win(Path.Combine(Root, "no existe")));
             Assert.Empty(Find<DataGridView>(form, "Temas_Grid").Rows);
-            Assert.Empty(Preview(form));
+            Assert.Empty(Tracks(form));
             Assert.Equal("", Find<TextBox>(form, "FileFormat_TB").Text);
         }
     }
