@@ -35,7 +35,8 @@ namespace IxvaRen {
 
             if(res==DialogResult.OK)
             {
-                Source_TB.Text = Browser.SelectedPath;
+                // Mono's dialog gives slashes; the main window splits the folder name at backslashes.
+                Source_TB.Text = Browser.SelectedPath.Replace('/', '\\');
             }           
         }    
         /*************************************************************************************/

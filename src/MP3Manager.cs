@@ -26,6 +26,9 @@ namespace IxvaRen
 
             if (mp3files.Length == 0) { return list; }
 
+            // Sorted as the files grid is, so the list follows it on every system.
+            Array.Sort(mp3files);
+
             Track track;
 
             for (int i = 0; i < mp3files.Length; i++)

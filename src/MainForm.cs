@@ -458,12 +458,9 @@ namespace IxvaRen
                 case "Iniciales Mayúsculas":
                 case "Camel Case":
                     {
-                        // Convert.ToChar needs exactly one character, so an empty separator falls
-                        // back to a space.
-                        if (TSeparator_CB.Text == string.Empty)
-                            TSeparator_CB.Text = " ";
-
-                        string[] words = title.Split(Convert.ToChar(TSeparator_CB.Text));
+                        // The callers have already turned the title separator into spaces, so
+                        // the words are split at spaces.
+                        string[] words = title.Split(' ');
                         title = string.Empty;
                         foreach (string word in words)
                         {

@@ -69,16 +69,15 @@ namespace IxvaRen.Tests
         [Fact]
         public void LoadingAFolderListsItsFilesAndTags()
         {
+            Mp3(Album, "02 - segunda cancion.mp3", Id3v1("Otra", "Otro", "Viejo", "2000", 2));
             var form = Open(Win(Album));
 
             Assert.Equal(new object[] { "01 - primera cancion.mp3", "02 - segunda cancion.mp3" }, Files(form));
             Assert.Equal("ARTIST", Find<TextBox>(form, "Artista_TB").Text);
             Assert.Equal("ALBUM", Find<TextBox>(form, "Album_TB").Text);
             Assert.Equal(Win(Path.Combine(Root, "dest", "ARTIST - ALBUM")), Find<TextBox>(form, "Destino_TB").Text);
-            // The ID3 tab: one row a file, the year box from the first file's tag.
-            var tags = Tracks(form, "ID3_Grid");
-            Assert.Equal(2, tags.Count);
-            Assert.Contains(tags, t => t.Title == "Vieja" && t.Artist == "Otro");
+            // The ID3 tab: one row a file in the grid's order, the year box from the first file's tag.
+            Assert.Equal(new[] { "Vieja Otro", "Otra Otro" }, Tracks(form, "ID3_Grid").Select(t => t.Title + " " + t.Artist));
             Assert.Equal("1999", Find<TextBox>(form, "Año_TB").Text);
 
             // Refresh picks up a new file; browsing (Mono's dialog answers with slashes) loads too.
@@ -118,12 +117,14 @@ namespace IxvaRen.Tests
 
             Find<ComboBox>(form, "TSeparator_CB").SelectedItem = "_";
             Assert.Equal("La tercera", Tracks(form)[2].Title);
+            tipo.SelectedIndex = 3;
+            Assert.Equal("La Tercera", Tracks(form)[2].Title);
 
             // Only the number: "." splits off the extension and the leading non-letters go.
             Find<ComboBox>(form, "TPosition_CB").SelectedItem = "1";
             Find<CheckBox>(form, "SoloNumero_CB").Checked = true;
             Assert.Equal(".", Find<ComboBox>(form, "SSeparator_CB").Text);
-            Assert.Equal(new[] { "01 Primera cancion", "02 Segunda cancion", "03 La tercera", "04 Sin separador" }, Titles(form));
+            Assert.Equal(new[] { "01 Primera Cancion", "02 Segunda Cancion", "03 La Tercera", "04 Sin Separador" }, Titles(form));
         }
 
         [Fact]
@@ -199,6 +200,10 @@ namespace IxvaRen.Tests
             OnNextForm(config =>
             {
                 shown = Find<TextBox>(config, "Source_TB").Text + "|" + Find<TextBox>(config, "TitleFormat_TB").Text;
+                // Browsing for the source: Mono's dialog answers with slashes.
+                ((FolderBrowserDialog)typeof(ConfigForm).GetField("Browser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config)).SelectedPath = Album;
+                OnNextForm(dialog => Buttons(dialog).First(b => b.Text == "OK").PerformClick());
+                Find<Button>(config, "ExaminarSource_BT").PerformClick();
                 Find<TextBox>(config, "Destino_TB").Text = @"\otro\destino";
                 Find<CheckBox>(config, "BorrarCarpeta_CB").Checked = true;
                 Find<TextBox>(config, "TitleFormat_TB").Text = "%TITLE%";
@@ -210,10 +215,12 @@ namespace IxvaRen.Tests
             Assert.Equal(Win(Album) + "|%TRACK% - %TITLE%", shown);
             Properties.Settings.Default.Reload();
             Assert.Equal(@"\otro\destino", Properties.Settings.Default.DESTINATION_FOLDER);
+            Assert.Equal(Win(Album), Properties.Settings.Default.SOURCE_FOLDER);
             Assert.True(Properties.Settings.Default.DELETE_SOURCE);
             Assert.Equal("%TITLE%", Properties.Settings.Default.TITLE_FORMAT);
             Assert.Equal(@"\otro\destino", Find<TextBox>(form, "Destino_Raiz_TB").Text);
             Assert.True(Find<CheckBox>(form, "Borrar_CB").Checked);
+            Assert.Equal("ARTIST", Find<TextBox>(form, "Artista_TB").Text);
         }
 
         [Fact]
