@@ -643,7 +643,8 @@ namespace IxvaRen
 
         /// <summary>
         /// A rename is done as an overwriting copy followed by a delete of the old file, then the
-        /// whole list is reloaded. The preview row is chosen by the binding position.
+        /// whole list is reloaded. The old file is the one at the edited row in the folder, sorted
+        /// as the grid is; a name left as it was renames nothing.
         /// </summary>
         private void Temas_Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
@@ -651,9 +652,13 @@ namespace IxvaRen
                 return;
 
             string destination = Source_TB.Text + "\\" + Temas_Grid.CurrentCell.Value.ToString().Trim();
+            string[] files = Directory.GetFiles(Source_TB.Text, "*.mp3", SearchOption.TopDirectoryOnly);
+            Array.Sort(files);
+            if (Path.GetFileName(files[e.RowIndex]) == Temas_Grid.CurrentCell.Value.ToString().Trim())
+                return;
 
-            File.Copy(_previewTracks[Datos_Temas.Position].Filename, destination,true);
-            File.Delete(_previewTracks[Datos_Temas.Position].Filename);
+            File.Copy(files[e.RowIndex], destination,true);
+            File.Delete(files[e.RowIndex]);
             // Reloaded once the grid has ended the edit: Mono's grid still reads the current cell
             // after this handler, and the reload clears it.
             BeginInvoke((MethodInvoker)UpdateFilesData);

@@ -163,13 +163,20 @@ namespace IxvaRen.Tests
         [Fact]
         public void EditingAFileNameRenamesTheFile()
         {
+            // The first row has no separator, so it has no preview row.
+            Mp3(Album, "00 sin separador.mp3");
             var form = Open(Win(Album));
 
-            Edit(Find<DataGridView>(form, "Temas_Grid"), 1, "Fichero", "renombrada.mp3");
+            Edit(Find<DataGridView>(form, "Temas_Grid"), 2, "Fichero", "renombrada.mp3");
             Application.DoEvents();
 
-            Assert.Equal(new[] { "01 - primera cancion.mp3", "renombrada.mp3" }, Directory.GetFiles(Album).Select(Path.GetFileName).OrderBy(n => n));
-            Assert.Equal("renombrada.mp3", Find<DataGridView>(form, "Temas_Grid").Rows[1].Cells["Fichero"].Value);
+            Assert.Equal(new[] { "00 sin separador.mp3", "01 - primera cancion.mp3", "renombrada.mp3" }, Directory.GetFiles(Album).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal("renombrada.mp3", Find<DataGridView>(form, "Temas_Grid").Rows[2].Cells["Fichero"].Value);
+
+            // Leaving a name as it was keeps the file.
+            Edit(Find<DataGridView>(form, "Temas_Grid"), 0, "Fichero", "00 sin separador.mp3");
+            Application.DoEvents();
+            Assert.Equal(3, Directory.GetFiles(Album).Length);
         }
 
         [Theory]
