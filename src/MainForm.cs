@@ -651,10 +651,11 @@ namespace IxvaRen
             if (Temas_Grid.CurrentRow == null)
                 return;
 
-            string destination = Source_TB.Text + "\\" + Temas_Grid.CurrentCell.Value.ToString().Trim();
+            string name = Temas_Grid.CurrentCell.Value.ToString().Trim();
+            string destination = Source_TB.Text + "\\" + name;
             string[] files = Directory.GetFiles(Source_TB.Text, "*.mp3", SearchOption.TopDirectoryOnly);
             Array.Sort(files);
-            if (Path.GetFileName(files[e.RowIndex]) == Temas_Grid.CurrentCell.Value.ToString().Trim())
+            if (Path.GetFileName(files[e.RowIndex]) == name)
                 return;
 
             File.Copy(files[e.RowIndex], destination,true);
