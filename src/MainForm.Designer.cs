@@ -363,7 +363,7 @@ namespace IxvaRen
             resources.GetString("TSeparator_CB.Items5")});
             resources.ApplyResources(this.TSeparator_CB, "TSeparator_CB");
             this.TSeparator_CB.Name = "TSeparator_CB";
-            this.TSeparator_CB.SelectedIndexChanged += new System.EventHandler(this.CaracterTitulo_CB_SelectedIndexChanged);
+            this.TSeparator_CB.SelectedIndexChanged += new System.EventHandler(this.TSeparator_CB_SelectedIndexChanged);
             // 
             // label10
             // 
@@ -387,7 +387,7 @@ namespace IxvaRen
             resources.GetString("TPosition_CB.Items9")});
             resources.ApplyResources(this.TPosition_CB, "TPosition_CB");
             this.TPosition_CB.Name = "TPosition_CB";
-            this.TPosition_CB.SelectedIndexChanged += new System.EventHandler(this.Posicion_CB_SelectedIndexChanged);
+            this.TPosition_CB.SelectedIndexChanged += new System.EventHandler(this.TPosition_CB_SelectedIndexChanged);
             // 
             // label7
             // 
@@ -469,7 +469,7 @@ namespace IxvaRen
             resources.GetString("SSeparator_CB.Items7")});
             resources.ApplyResources(this.SSeparator_CB, "SSeparator_CB");
             this.SSeparator_CB.Name = "SSeparator_CB";
-            this.SSeparator_CB.SelectedIndexChanged += new System.EventHandler(this.CaracterInfo_CB_SelectedIndexChanged);
+            this.SSeparator_CB.SelectedIndexChanged += new System.EventHandler(this.SSeparator_CB_SelectedIndexChanged);
             // 
             // label6
             // 
@@ -600,7 +600,7 @@ namespace IxvaRen
             this.Source_TB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
             resources.ApplyResources(this.Source_TB, "Source_TB");
             this.Source_TB.Name = "Source_TB";
-            this.Source_TB.TextChanged += new System.EventHandler(this.Carpeta_TB_TextChanged);
+            this.Source_TB.TextChanged += new System.EventHandler(this.Source_TB_TextChanged);
             // 
             // Ficha
             // 

@@ -578,7 +578,7 @@ namespace IxvaRen
             Process.Start(donateUrl);
         }
 
-        private void Carpeta_TB_TextChanged(object sender, EventArgs e)
+        private void Source_TB_TextChanged(object sender, EventArgs e)
         {
             UpdateFilesData();
         }
@@ -605,7 +605,7 @@ namespace IxvaRen
             PrevioAlbum();
         }
 
-        private void Posicion_CB_SelectedIndexChanged(object sender, EventArgs e)
+        private void TPosition_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
             Previo();
         }
@@ -625,7 +625,7 @@ namespace IxvaRen
             Previo();
         }
 
-        private void CaracterInfo_CB_SelectedIndexChanged(object sender, EventArgs e)
+        private void SSeparator_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
             Previo();
         }
@@ -636,7 +636,7 @@ namespace IxvaRen
             Previo();
         }
 
-        private void CaracterTitulo_CB_SelectedIndexChanged(object sender, EventArgs e)
+        private void TSeparator_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
             Previo();
         }
