@@ -11,8 +11,6 @@ namespace IxvaRen
     /// </summary>
     public class MP3Manager
     {
-        private ProgressBar bar = new ProgressBar();
-
         /*********************************************************************************/
 
         public Tracks GetID3Properties(String path)

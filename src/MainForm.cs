@@ -74,7 +74,7 @@ namespace IxvaRen
 
             for (start = 0; start < word.Length; ++start)
             {
-                if (Char.IsLetter(Convert.ToChar(word.Substring(start, 1))))
+                if (Char.IsLetter(word[start]))
                     break;
             }
 
@@ -159,15 +159,15 @@ namespace IxvaRen
                 {
                     // The number is the 1-based row position, padded to two digits, so row 0 gives
                     // "01".
-                    track = ((int)(datGridViewRowTrack.Index + 1)).ToString("00");
+                    track = (datGridViewRowTrack.Index + 1).ToString("00");
                     
                     // Only the first character of the separator text is used for the split.
                     names = file.Split(Convert.ToChar(separator));
                     // The ".mp3" removal is case-sensitive, so ".MP3" stays in the last segment.
-                    names[names.GetLength(0) - 1] = names[names.GetLength(0) - 1].Replace(".mp3", string.Empty);
+                    names[names.Length - 1] = names[names.Length - 1].Replace(".mp3", string.Empty);
                     // The position is 1-based. A name with fewer segments than the chosen position
                     // gives no preview row.
-                    if (position <= names.GetLength(0))
+                    if (position <= names.Length)
                     {
                         title = names[position - 1].Replace(replaceSeparator, " ");
                         try
@@ -234,7 +234,6 @@ namespace IxvaRen
         public void PrevioAlbum()
         {
             string separator = TSeparator_CB.Text;
-            string album = string.Empty;
             Album_TB.Text = Album_TB.Text.Replace(separator, " ");
 
             foreach (DataGridViewRow datGridViewRowTrack in Temas_Grid.Rows)
@@ -269,7 +268,6 @@ namespace IxvaRen
         public void PrevioArtist()
         {
             string separator = TSeparator_CB.Text;
-            string artist = string.Empty;
             Artista_TB.Text = Artista_TB.Text.Replace(separator, " ").ToUpper();
 
             foreach (DataGridViewRow datGridViewRowTrack in Temas_Grid.Rows)
@@ -303,9 +301,6 @@ namespace IxvaRen
         /// </summary>
         public void PrevioYear()
         {
-            string separator = TSeparator_CB.Text;
-            string yearText = string.Empty;
-            
             foreach (DataGridViewRow datGridViewRowTrack in Temas_Grid.Rows)
             {
                 if ((_previewTracks.Count == 0) || (_previewTracks.Count <= datGridViewRowTrack.Index)) break;
@@ -345,7 +340,7 @@ namespace IxvaRen
             Artista_TB.Text = string.Empty;
             Album_TB.Text = string.Empty;
 
-            if (Source_TB.Text == null || Source_TB.Text.ToString() == string.Empty)
+            if (Source_TB.Text == null || Source_TB.Text == string.Empty)
                 return;
 
             if (!Directory.Exists(Source_TB.Text))
@@ -420,7 +415,7 @@ namespace IxvaRen
 
         /// <summary>
         /// The only-number option removes leading non-letters. The loop ends at the first letter
-        /// read, or when Substring runs past the end. In that case the exception is swallowed and
+        /// read, or when the index runs past the end. In that case the exception is swallowed and
         /// the title keeps what was removed so far.
         /// </summary>
         public string FormatTitle(string title)
@@ -434,7 +429,7 @@ namespace IxvaRen
                     string text = title;
                     do
                     {
-                        car = text.Substring(i, 1).ToCharArray()[0];
+                        car = text[i];
                         title = text.Substring(i++);
                     } while (!char.IsLetter(car));
                 }
@@ -510,7 +505,7 @@ namespace IxvaRen
 
             // Mono's dialog gives slashes; the folder name is split at backslashes (UpdateFilesData).
             if (DialogResult.OK == Browser.ShowDialog())
-                Source_TB.Text = Browser.SelectedPath.ToString().Replace('/', '\\');
+                Source_TB.Text = Browser.SelectedPath.Replace('/', '\\');
         }
 
         private void ExaminarD_BT_Click(object sender, EventArgs e)
@@ -519,7 +514,7 @@ namespace IxvaRen
                 Browser.SelectedPath = Destino_Raiz_TB.Text;
 
             if (DialogResult.OK == Browser.ShowDialog())
-                Destino_Raiz_TB.Text = Browser.SelectedPath.ToString();
+                Destino_Raiz_TB.Text = Browser.SelectedPath;
         }
 
         private void Actualizar_BT_Click(object sender, EventArgs e)
