@@ -82,14 +82,14 @@ namespace IxvaRen {
                     // here and lands in the catch below.
                     if (((RadioButton)Idioma_GB.Controls[i]).Checked)
                     {
-                        string CULTURE = Idioma_GB.Controls[i].Tag.ToString();
+                        string culture = Idioma_GB.Controls[i].Tag.ToString();
                         // An empty Tag falls back to the installed UI culture name; a null Tag
                         // throws instead.
-                        if (CULTURE == string.Empty)
+                        if (culture == string.Empty)
                         {
-                            CULTURE = null;
+                            culture = null;
                         }
-                        Properties.Settings.Default.CULTURE = (CULTURE != null ? CULTURE : CultureInfo.InstalledUICulture.Name);
+                        Properties.Settings.Default.CULTURE = (culture != null ? culture : CultureInfo.InstalledUICulture.Name);
                         break;
                     }
                 }

@@ -372,15 +372,15 @@ namespace IxvaRen
 
             Datos_Temas.MoveFirst();
 
-            int first_position;
-            int second_position;
+            int dash_position;
+            int backslash_position;
             int position = 1;
             // obtiene el artista y el álbum por defecto del nombre de la carpeta contenedora del álbum
             if (Source_TB.Text.IndexOf("-") != 0)
             {
                 do
                 {
-                    first_position = position;
+                    dash_position = position;
                     position = Source_TB.Text.IndexOf("-", position + 1);
                 } while (position > 0);
 
@@ -388,20 +388,20 @@ namespace IxvaRen
                 position = 1;
                 do
                 {
-                    second_position = position;
+                    backslash_position = position;
                     position = Source_TB.Text.IndexOf(@"\", position + 1);
                 } while (position > 0);
 
                 Artista_TB.Text = string.Empty;
                 Album_TB.Text = string.Empty; 
                 
-                // If no "-" is found, first_position stays 1, the length test fails and both boxes
+                // If no "-" is found, dash_position stays 1, the length test fails and both boxes
                 // stay empty.
-                if (first_position > 0 && (first_position - second_position - 2 > 0) )
+                if (dash_position > 0 && (dash_position - backslash_position - 2 > 0) )
                 {
-                    Artista_TB.Text = Source_TB.Text.Substring(second_position + 1, first_position - second_position - 2).ToUpper();
-                    Album_TB.Text = Source_TB.Text.Length >= first_position + 2 ? 
-                        Source_TB.Text.Substring(first_position + 2) : Artista_TB.Text;
+                    Artista_TB.Text = Source_TB.Text.Substring(backslash_position + 1, dash_position - backslash_position - 2).ToUpper();
+                    Album_TB.Text = Source_TB.Text.Length >= dash_position + 2 ? 
+                        Source_TB.Text.Substring(dash_position + 2) : Artista_TB.Text;
                 }                
                 // The folder pattern uses " - ", so the source separator is switched to match it.
                 SSeparator_CB.Text = "-";               
