@@ -694,13 +694,13 @@ namespace IxvaRen
 
         private void PoweredBy_LB_Click(object sender, EventArgs e)
         {
-            string url = "http://www.maker-site.example";
+            string url = Properties.Settings.Default.COMPANY_URL;
             Process.Start(url);
         }
 
         private void iQLogo_PB_Click(object sender, EventArgs e)
         {
-            string url = "http://www.maker-site.example";
+            string url = Properties.Settings.Default.COMPANY_URL;
             Process.Start(url);
         }
 
